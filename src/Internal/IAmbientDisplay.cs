@@ -4,7 +4,6 @@
  * menu shown at a point.
  */
 using System.Drawing;
-using DravoTec.WinForms.Runtime;
 
 namespace DravoTec.WinForms.Internal
 {

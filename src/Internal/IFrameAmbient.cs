@@ -1,5 +1,4 @@
 using System.Drawing;
-using DravoTec.WinForms.Runtime;
 
 namespace DravoTec.WinForms.Internal
 {
