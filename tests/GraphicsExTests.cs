@@ -145,5 +145,37 @@ namespace DravoTec.WinForms.Tests
 			GraphicsEx.FromImage(image).Dispose();
 			Assert.ThrowsAny<Exception>(() => image.GetPixel(0, 0));
 		}
+
+		[Fact]
+		public void SmoothBorderKeepsAntiAliasAndFillSmoothsEachFill()
+		{
+			// Each case gives the flags set first, then the flags under test.
+			SmoothFlags[][] cases = {
+				new[] { SmoothFlags.None, SmoothFlags.Border },
+				new[] { SmoothFlags.None, SmoothFlags.Fill },
+				new[] { SmoothFlags.Border, SmoothFlags.Border | SmoothFlags.Fill } };
+			foreach (SmoothFlags[] smooths in cases)
+			{
+				SmoothFlags flags = smooths[1];
+				Bitmap bmp;
+				using (GraphicsEx gx = Surface(40, 40, out bmp))
+				{
+					gx.Smooth = smooths[0];
+					gx.Smooth = flags;
+					gx.FillEllipse(Brushes.White, 2, 2, 30, 30);
+					int nGrey = 0;
+					for (int y = 0; y < 40; y++)
+						for (int x = 0; x < 40; x++)
+						{
+							int nRed = bmp.GetPixel(x, y).R;
+							if (nRed > 0 && nRed < 255)
+								nGrey++;
+						}
+					Assert.True(nGrey > 0, flags + " left no grey edge pixel");
+					SmoothingMode mode = (flags & SmoothFlags.Border) != 0 ? SmoothingMode.AntiAlias : SmoothingMode.None;
+					Assert.Equal(mode, gx.Graphics.SmoothingMode);
+				}
+			}
+		}
 	}
 }

@@ -146,8 +146,8 @@ namespace DravoTec.WinForms.Internal
 
       public void FillRectangle(Brush brush, int x, int y, int w, int h)
       {
-		  // bSmooth is true only when Smooth was given Border without Fill, and in that case this
-		  // fill is anti-aliased even though Fill was not requested.
+		  // bSmooth is true only when Smooth was given Fill without Border, and in that case this
+		  // fill alone is anti-aliased while lines stay as they are.
 		  if (bSmooth)
             graphics.SmoothingMode = SmoothingMode.AntiAlias;
 
@@ -472,25 +472,21 @@ namespace DravoTec.WinForms.Internal
 		get{ return smooth; }
 		set
 		{
-		    // Border alone turns on surface anti-aliasing and sets bSmooth, so lines are smoothed
-		    // and, through bSmooth, fills are too. Border with Fill turns on anti-aliasing but
-		    // leaves bSmooth as it was. Fill alone changes neither the mode nor bSmooth. With
-		    // neither flag, the mode is set to None and bSmooth is cleared.
+		    // Border turns on surface anti-aliasing for lines and fills alike and clears bSmooth,
+		    // so no fill switches it off. Fill alone sets the mode to None and sets bSmooth, so
+		    // each fill anti-aliases itself alone. With neither flag, the mode is set to None and
+		    // bSmooth is cleared.
 		    smooth = value;
 
-		    if((smooth & (SmoothFlags.Fill | SmoothFlags.Border)) != 0)
+		    if((smooth & SmoothFlags.Border) != 0)
 		    {
-			if((smooth & SmoothFlags.Border) != 0)
-			{
-			    graphics.SmoothingMode = SmoothingMode.AntiAlias;
-			    if((smooth & SmoothFlags.Fill) == 0)
-				bSmooth = true;
-			}
+			graphics.SmoothingMode = SmoothingMode.AntiAlias;
+			bSmooth = false;
 		    }
 		    else
 		    {
 			graphics.SmoothingMode = SmoothingMode.None;
-			bSmooth = false;
+			bSmooth = (smooth & SmoothFlags.Fill) != 0;
 		    }
 
 		    // TextSystem wins over Text. TextSystem gives SystemDefault, Text alone gives
@@ -607,7 +603,7 @@ namespace DravoTec.WinForms.Internal
 	    /// </summary>
 	    private SmoothFlags smooth;
 	    /// <summary>
-	    /// Set only when Smooth had Border without Fill; each fill method checks it to anti-alias
+	    /// Set only when Smooth had Fill without Border; each fill method checks it to anti-alias
 	    /// that fill.
 	    /// </summary>
 	    private bool bSmooth;
