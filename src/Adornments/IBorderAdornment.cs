@@ -2,7 +2,6 @@
  * Gives border adornments one read-write Color, documented as the external border colour.
  */
 using System.Drawing;
-using DravoTec.WinForms.Internal;
 
 namespace DravoTec.WinForms.Adornments
 {
@@ -11,7 +10,7 @@ namespace DravoTec.WinForms.Adornments
 		/// <summary>
 		/// main border color (external)
 		/// </summary>
-		System.Drawing.Color Color
+		Color Color
 		{
 			get; set;
 		}

@@ -1,5 +1,4 @@
 using System.Drawing;
-using DravoTec.WinForms.Adornments;
 
 namespace DravoTec.WinForms.Internal
 {

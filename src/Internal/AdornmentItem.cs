@@ -1,6 +1,3 @@
-using DravoTec.WinForms.Internal;
-using DravoTec.WinForms.Adornments;
-
 namespace DravoTec.WinForms.Internal
 {
 	/// <remarks>On interfaces with multiple functions of the same type (such

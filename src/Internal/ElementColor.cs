@@ -7,8 +7,6 @@
  * member therefore renumbers every member after it, which matters for any code that stores these
  * values as numbers.
  */
-using System.Drawing;
-
 namespace DravoTec.WinForms.Internal
 {
 	/// <summary>

@@ -3,8 +3,6 @@
  * combine, and None means no capability; GraphicsEx reports Curve.
  */
 using System;
-using System.Drawing.Drawing2D;
-using System.Drawing.Text;
 
 namespace DravoTec.WinForms.Internal
 {

@@ -111,6 +111,6 @@ namespace DravoTec.WinForms.Internal
 		/// <param name="r">Area that defines the border position; it can be changed for customization purposes</param>
 		/// <param name="clrExternal">External color, for example (may never be used if design
 		/// does not require such opportunity).</param>
-		void Draw(System.Drawing.Graphics g, System.Drawing.Rectangle r, Color clrExternal);
+		void Draw(Graphics g, Rectangle r, Color clrExternal);
 	}
 }

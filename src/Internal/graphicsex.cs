@@ -11,7 +11,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Text;
 using System.Drawing.Imaging;
-using DravoTec.WinForms.Internal;
 
 namespace DravoTec.WinForms.Internal
 {
