@@ -240,13 +240,12 @@ namespace DravoTec.WinForms.Internal
       /// </summary>
       public void DrawStringAngle(string s, Font font, Brush brush, PointF p, StringFormat format, float angle)
       {
-         Point location = new Point(0,0);
 		 Matrix matrixSave = graphics.Transform;
 
 		 graphics.TranslateTransform(p.X, p.Y);
 		 graphics.RotateTransform(angle);
 
-		 graphics.DrawString(s, font, brush, location, format);
+		 graphics.DrawString(s, font, brush, PointF.Empty, format);
 		 graphics.Transform = matrixSave;		
       }
 
@@ -299,7 +298,7 @@ namespace DravoTec.WinForms.Internal
       {
          // The double angles are narrowed to float before they reach GDI+, so any precision beyond
          // float is lost.
-         graphics.DrawArc(pen, (float)x, (float)y, (float)w, (float)h, (float)dStartAngle, (float)dSweepAngle );
+         graphics.DrawArc(pen, x, y, w, h, (float)dStartAngle, (float)dSweepAngle );
       }
 
       public void DrawArc(Pen pen, float x, float y, float w, float h, double dStartAngle, double dSweepAngle )
@@ -423,8 +422,7 @@ namespace DravoTec.WinForms.Internal
 			// An empty array throws IndexOutOfRangeException on the closing line, and a single
 			// point gives one zero-length line.
 			int nEnd = p.Length;
-			int nIndex = 1;
-            for( ; nIndex < nEnd; nIndex++ )
+            for( int nIndex = 1; nIndex < nEnd; nIndex++ )
 				graphics.DrawLine( pen, p[nIndex-1].X, p[nIndex-1].Y, p[nIndex].X, p[nIndex].Y );
             graphics.DrawLine( pen, p[nEnd-1].X, p[nEnd-1].Y, p[0].X, p[0].Y );
         }

@@ -36,8 +36,7 @@ namespace DravoTec.WinForms.Internal
 		}
 		[Conditional("DEBUGPAINT")] public static void End()
 		{
-			DateTime dtNow = DateTime.Now;
-			TimeSpan ts = dtNow.Subtract(dtStamp);
+			TimeSpan ts = DateTime.Now.Subtract(dtStamp);
 		}
 		[Conditional("DEBUGPAINT")] public static void NewBrush()
 		{
