@@ -175,7 +175,7 @@ namespace DravoTec.WinForms.Internal
     /// <summary>
     /// Both is 3, the same as Horizontal combined with Vertical; Splitter takes bit value 4.
     /// </summary>
-    Both = 3,
+    Both = Horizontal | Vertical,
     Splitter = 1 << 2
   }
 }
