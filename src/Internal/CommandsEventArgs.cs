@@ -25,11 +25,11 @@ namespace DravoTec.WinForms.Internal
 
 	public sealed class CommandsEventArgs : EventArgs
 	{
-		public CommandsEventArgs(int commandId, int subCommandIdex)
+		public CommandsEventArgs(int commandId, int subCommandId)
 		{
 			nNotify = CommandEventNotify.Click;
 			nID = commandId;
-			nID2 = subCommandIdex;
+			nID2 = subCommandId;
 			// -1 marks both positions as not supplied, since this constructor takes only ids.
 			nPos = nPos2 = -1;
 			control = null;
